@@ -1,4 +1,3 @@
-// The start: does the engine's part for src/'s scripts.
 using System;
 using System.Reflection;
 using UnityEngine;
