@@ -17,7 +17,7 @@ public class buttonScript : MonoBehaviour {
 			Time.timeScale = 1;
 			
 			if (AudioListener.pause == true) {
-				AudioListener.pause = true;
+				AudioListener.pause = false;
 			} else {
 				AudioListener.pause = false;
 			}
@@ -27,6 +27,7 @@ public class buttonScript : MonoBehaviour {
 	public void restart(){
 		HZInterstitialAd.Fetch ();
 		HZInterstitialAd.Show ();
+		Time.timeScale = 1;
 		Application.LoadLevel (Application.loadedLevelName);
 
 	}
@@ -38,6 +39,7 @@ public class buttonScript : MonoBehaviour {
 	public void next(){
 			HZInterstitialAd.Fetch ();
 			HZInterstitialAd.Show ();
+			Time.timeScale = 1;
 			// Scene names "1" to "5" are levels; "level" stores the number just finished, and
 			// finishing "5" returns to level selection.
 			string s = Application.loadedLevelName;
